@@ -1,0 +1,29 @@
+using System.Linq;
+using GTA;
+using ScriptHookVDotNet;
+using Xunit;
+
+// The stand-in's world is one shared state, as the game's is.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class ScriptTutorialTests
+{
+    // Starts the built script as Main does: a new host loads ScriptTutorial.dll.
+    static ScriptHost Load()
+    {
+        ScriptHost host = new ScriptHost();
+        host.Load(typeof(ScriptTutorial).Assembly.Location);
+        return host;
+    }
+
+    [Fact]
+    public void LoadingCreatesTheScriptAndShowsItsSubtitleBeforePlacingAnything()
+    {
+        ScriptHost host = Load();
+
+        Assert.IsType<ScriptTutorial>(Assert.Single(host.Scripts));
+        Assert.Equal(5, host.Scripts[0].Interval);
+        Assert.Equal("Statue of Liberty Loaded", UI.Subtitle);
+        Assert.Empty(World.Entities);
+    }
+}
