@@ -26,4 +26,23 @@ public class ScriptTutorialTests
         Assert.Equal("Statue of Liberty Loaded", UI.Subtitle);
         Assert.Empty(World.Entities);
     }
+
+    [Fact]
+    public void FirstTickPlacesTheFrozenSceneOnceWithTheStatuesBlip()
+    {
+        ScriptHost host = Load();
+        host.Tick();
+
+        var props = World.Entities.OfType<Prop>().ToList();
+        Assert.Equal(67, props.Count);
+        Assert.Single(World.Entities.OfType<Vehicle>());
+        Assert.All(props, prop => Assert.True(prop.FreezePosition));
+        Assert.All(props, prop => Assert.Equal(10000, prop.LodDistance));
+        Prop statue = props.Single(prop => prop.Model.Name == "liberty_statue");
+        Assert.Equal(BlipSprite.Standard, statue.CurrentBlip.Sprite);
+        Assert.Equal(BlipColor.Green, statue.CurrentBlip.Color);
+
+        host.Tick();
+        Assert.Equal(68, World.Entities.Count);
+    }
 }
