@@ -326,6 +326,8 @@ public class ScriptTutorial : Script
             // Add the model to the list
             object1_list.Add(object_8);
             // Add the model to the list
+            object1_list.Add(object_9);
+            // Add the model to the list
             object1_list.Add(object_10);
             // Add the model to the list
             object1_list.Add(object_11);
@@ -467,8 +469,12 @@ public class ScriptTutorial : Script
             // Delete the first model and remove it from the list
             object1_list[0].Delete(); object1_list.RemoveAt(0);
             // Each line deletes the entity at the front and then shifts the list down, so the same
-            // index 0 reaches the next prop. There are 62 of these steps for object1_list, in the
+            // index 0 reaches the next prop. There are 66 of these steps for object1_list, in the
             // same order the props were added.
+            object1_list[0].Delete(); object1_list.RemoveAt(0);
+            object1_list[0].Delete(); object1_list.RemoveAt(0);
+            object1_list[0].Delete(); object1_list.RemoveAt(0);
+            object1_list[0].Delete(); object1_list.RemoveAt(0);
             object1_list[0].Delete(); object1_list.RemoveAt(0);
             object1_list[0].Delete(); object1_list.RemoveAt(0);
             object1_list[0].Delete(); object1_list.RemoveAt(0);

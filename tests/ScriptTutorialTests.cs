@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using GTA;
 using ScriptHookVDotNet;
 using Xunit;
@@ -44,5 +45,26 @@ public class ScriptTutorialTests
 
         host.Tick();
         Assert.Equal(68, World.Entities.Count);
+    }
+
+    [Fact]
+    public void ReleasingBRemovesEveryPropButTheVehicleAndOtherKeysRemoveNothing()
+    {
+        ScriptHost host = Load();
+        ScriptTutorial script = (ScriptTutorial)host.Scripts[0];
+        host.Tick();
+
+        host.Press(Keys.A);
+        Assert.Equal(68, World.Entities.Count);
+
+        host.Press(Keys.B);
+        Assert.Equal("Statue is Removed", UI.Subtitle);
+        Assert.IsType<Vehicle>(Assert.Single(World.Entities));
+        Assert.Empty(script.object_list);
+        Assert.Empty(script.object1_list);
+
+        // With the statue gone, the next tick places the scene again.
+        host.Tick();
+        Assert.Equal(67, World.Entities.OfType<Prop>().Count());
     }
 }
