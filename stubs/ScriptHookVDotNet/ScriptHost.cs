@@ -55,11 +55,10 @@ namespace ScriptHookVDotNet
         {
             List<Prop> props = World.Entities.OfType<Prop>().ToList();
             string lods = string.Join(", ", props.GroupBy(p => p.LodDistance).Select(g => g.Count() + " at LOD " + g.Key));
-            string blips = string.Join(", ", World.Entities.Where(e => e.CurrentBlip != null)
-                .Select(e => e.CurrentBlip.Sprite + " " + e.CurrentBlip.Color));
+            List<Blip> blips = World.Entities.Where(e => e.CurrentBlip != null).Select(e => e.CurrentBlip).ToList();
             return "world: " + props.Count + " props (" + props.Count(p => p.FreezePosition) + " frozen; " + lods + "), "
                 + World.Entities.OfType<Vehicle>().Count() + " vehicles, "
-                + World.Entities.Count(e => e.CurrentBlip != null) + " blips (" + blips + ")";
+                + blips.Count + " blips (" + string.Join(", ", blips.Select(b => b.Sprite + " " + b.Color)) + ")";
         }
 
         static int Main(string[] args)
