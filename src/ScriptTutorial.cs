@@ -82,7 +82,7 @@ public class ScriptTutorial : Script
 
         // This guard makes the scene build happen once. Only the statue goes into object_list, so
         // its count is 1 after a build, and max_garages = 1 stops every later tick. Once B removes
-        // the statue the count drops back to 0, and the next tick builds the whole scene again.
+        // the statue the count drops back to 0, and B sets max_garages to 0 so the scene stays gone.
         if (object_list.Count < max_garages)
         {
             // Defines the first entity
@@ -462,7 +462,7 @@ public class ScriptTutorial : Script
 
         // Only the B key is checked. Modifier keys are not, so Shift+B or Ctrl+B also trigger
         // removal.
-        if (e.KeyCode == Keys.B)
+        if (e.KeyCode == Keys.B && object_list.Count > 0)
         {
             // Delete the first model and remove it from the list
             object_list[0].Delete(); object_list.RemoveAt(0);
@@ -539,6 +539,7 @@ public class ScriptTutorial : Script
 
             // This subtitle appears after the deletions above complete.
             GTA.UI.ShowSubtitle("Statue is Removed");
+            max_garages = 0;
         }
     }
 

@@ -48,7 +48,7 @@ public class ScriptTutorialTests
     }
 
     [Fact]
-    public void ReleasingBRemovesEveryPropButTheVehicleAndOtherKeysRemoveNothing()
+    public void ReleasingBRemovesEveryPropButTheVehicleForGoodAndOtherKeysRemoveNothing()
     {
         ScriptHost host = Load();
         ScriptTutorial script = (ScriptTutorial)host.Scripts[0];
@@ -63,8 +63,11 @@ public class ScriptTutorialTests
         Assert.Empty(script.object_list);
         Assert.Empty(script.object1_list);
 
-        // With the statue gone, the next tick places the scene again.
+        // The scene stays gone: later ticks build nothing, not even another vehicle, and B again
+        // finds nothing to remove.
         host.Tick();
-        Assert.Equal(67, World.Entities.OfType<Prop>().Count());
+        host.Press(Keys.B);
+        host.Tick();
+        Assert.IsType<Vehicle>(Assert.Single(World.Entities));
     }
 }
