@@ -52,9 +52,6 @@ public class ScriptTutorial : Script
     // Do whatever you want in this event handler. This is called every "Interval" ms.
     private void OnTick(object sender, EventArgs e)
     {
-        // This value is not read anywhere below. Placement uses fixed world coordinates and does
-        // not depend on where the player stands.
-        Ped player = Game.Player.Character;
         // These are model names passed to World.CreateProp. One name can be reused for many props;
         // object_name1, for example, is used for most of the trees. The strings are rebuilt on
         // every tick, but they are only used inside the guarded block.

@@ -38,16 +38,6 @@ namespace GTA
         }
     }
 
-    public static class Game
-    {
-        public static Player Player { get; } = new Player();
-    }
-
-    public class Player
-    {
-        public Ped Character { get; } = new Ped(new Model("player"), new Math.Vector3(0, 0, 0));
-    }
-
     public static class World
     {
         // What stands in the world, in the order it was created.
@@ -105,11 +95,6 @@ namespace GTA
     public class Vehicle : Entity
     {
         internal Vehicle(Model model, Math.Vector3 position) : base(model, position) { }
-    }
-
-    public class Ped : Entity
-    {
-        internal Ped(Model model, Math.Vector3 position) : base(model, position) { }
     }
 
     public class Blip
