@@ -19,7 +19,7 @@ public class ScriptTutorial : Script
     /// object_list, so this value is the number of times the scene can stand at once. Raising it to
     /// 2 would build a second full copy on the next tick.
     /// </summary>
-    public int max_garages = 1; // Number of amount spawned.
+    public int max_statues = 1; // Number of statues spawned at most.
 
     // A list for storing spawned models
     public List<Entity> object_list = new List<Entity>();
@@ -78,9 +78,9 @@ public class ScriptTutorial : Script
         string object_name18 = ("prop_plant_group_06b");
 
         // This guard makes the scene build happen once. Only the statue goes into object_list, so
-        // its count is 1 after a build, and max_garages = 1 stops every later tick. Once B removes
-        // the statue the count drops back to 0, and B sets max_garages to 0 so the scene stays gone.
-        if (object_list.Count < max_garages)
+        // its count is 1 after a build, and max_statues = 1 stops every later tick. Once B removes
+        // the statue the count drops back to 0, and B sets max_statues to 0 so the scene stays gone.
+        if (object_list.Count < max_statues)
         {
             // Defines the first entity
             Prop object_1 = World.CreateProp(object_name, new Vector3(-300.93f, -3520.76f, -21f), new Vector3(0.00f, 0.00f, 0.00f), false, false); /*Statue of Liberty*/
@@ -536,7 +536,7 @@ public class ScriptTutorial : Script
 
             // This subtitle appears after the deletions above complete.
             GTA.UI.ShowSubtitle("Statue is Removed");
-            max_garages = 0;
+            max_statues = 0;
         }
     }
 
